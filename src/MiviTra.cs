@@ -66,4 +66,21 @@ namespace Dalnezo.MiviTra
 		[System.Runtime.InteropServices.DispId(7)]
 		void AddXMLCatalogFromText([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXMLCatalogText);
 	}
+
+	/// <summary>
+	/// Application Coclass Interface
+	/// </summary>
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("F0158B7E-77D2-4365-A0C4-177E84F0CC1D")]
+	[System.Runtime.InteropServices.CoClass(typeof(ApplicationClass))]
+	public interface Application : IApplication, _IApplicationEvents_Event
+	{
+	}
+
+	/// <summary>
+	/// _IApplicationEvents Events Interface; no event of the server is known
+	/// </summary>
+	public interface _IApplicationEvents_Event
+	{
+	}
 }
