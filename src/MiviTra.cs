@@ -78,7 +78,7 @@ namespace Dalnezo.MiviTra
 	}
 
 	/// <summary>
-	/// _IApplicationEvents Events Interface; no event of the server is known
+	/// _IApplicationEvents Events Interface
 	/// </summary>
 	public interface _IApplicationEvents_Event
 	{
